@@ -181,6 +181,7 @@ namespace FleetServer
         string Answer(HttpListenerRequest request, out int status)
         {
             XmlElement header = null;
+            Operation operation = null;
             try
             {
                 XmlDocument envelope = new XmlDocument();
@@ -190,7 +191,7 @@ namespace FleetServer
                 header = (XmlElement)envelope.SelectSingleNode("/soap:Envelope/soap:Header", names);
                 XmlElement body = envelope.SelectSingleNode("/soap:Envelope/soap:Body/*", names) as XmlElement;
                 string action = (request.Headers["SOAPAction"] ?? "").Trim('"');
-                Operation operation = body == null ? null : operations.FirstOrDefault(o => o.Action == action && o.Element == body.LocalName);
+                operation = body == null ? null : operations.FirstOrDefault(o => o.Action == action && o.Element == body.LocalName);
                 if (operation == null)
                     throw new FleetFault("UnknownOperation", "No operation answers " + action + " with " + (body == null ? "no body" : body.LocalName));
 
@@ -211,12 +212,16 @@ namespace FleetServer
                     writer.WriteStartElement("soap", "Fault", SoapNamespace);
                     writer.WriteElementString("faultcode", e is FleetFault ? "soap:Client" : "soap:Server");
                     writer.WriteElementString("faultstring", fault.Message);
-                    writer.WriteStartElement("detail");
-                    writer.WriteStartElement("Error");
-                    writer.WriteElementString("Code", fault.Code);
-                    writer.WriteElementString("Description", fault.Message);
-                    writer.WriteEndElement();
-                    writer.WriteEndElement();
+                    // Mono's WCF client reads a fault's detail as an ExceptionDetail, so its faults go without one.
+                    if (operation == null || !operation.Wcf)
+                    {
+                        writer.WriteStartElement("detail");
+                        writer.WriteStartElement("Error");
+                        writer.WriteElementString("Code", fault.Code);
+                        writer.WriteElementString("Description", fault.Message);
+                        writer.WriteEndElement();
+                        writer.WriteEndElement();
+                    }
                     writer.WriteEndElement();
                 });
             }

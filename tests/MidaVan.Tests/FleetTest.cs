@@ -51,10 +51,10 @@ namespace MidaVan.Tests
                 SenderInfo = new DriverManagerV1.SenderInfo { ApplicationID = "Tests", Credentials = new DriverManagerV1.Credentials { AuthToken = token } } } };
         }
 
-        // DispatchManagerV1's client, with the endpoint of the program's config and the stand-in's address.
+        // DispatchManagerV1's client over the binding of the program's config, basicHttpBinding.
         protected DispatchManagerV1.DispatchManagerV1InterfaceClient Dispatch()
         {
-            return new DispatchManagerV1.DispatchManagerV1InterfaceClient("DispatchManagerV1", Url + "v2009_2/DispatchManagerV1");
+            return new DispatchManagerV1.DispatchManagerV1InterfaceClient(new BasicHttpBinding(), new EndpointAddress(Url + "v2009_2/DispatchManagerV1"));
         }
 
         protected static DispatchManagerV1.DWHeader DispatchHeader(string token = Token)
