@@ -28,7 +28,7 @@ namespace MidaVan
                 trackManager.Url = Settings.Default.MidaVan_TrackManagerV1_TrackManagerV1Port;
                 trackManager.DWHeaderValue = (TrackManagerV1.DWHeader)Utils.GetTrackManagerHeader(args[0]);
 
-                DateTime since = DateTime.Parse(args[1], CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal);
+                DateTime since = DateTime.Parse(args[1], CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal);
                 StringBuilder text = new StringBuilder();
 
                 Mobile[] mobiles = mobileManager.FindAllMobiles(new FindAllMobilesRequest()).Mobiles ?? new Mobile[0];
