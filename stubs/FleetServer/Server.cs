@@ -229,8 +229,6 @@ namespace FleetServer
 
         object Invoke(Operation operation, XmlElement body)
         {
-            if (operation.Handler == null)
-                throw new FleetFault("UnknownOperation", "The stand-in does not serve " + operation.Element);
             object request;
             using (XmlReader reader = new XmlNodeReader(body))
                 request = ((object[])operation.Serializers(body.NamespaceURI)[0].Deserialize(reader))[0];
