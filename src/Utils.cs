@@ -48,9 +48,9 @@ namespace MidaVan
             {
                 SoapException soapException = ((SoapException)exception );
                 // Expects the fault detail to hold an element whose first child is the code and
-                // whose next sibling is the description; only the first two levels are checked, so
-                // a missing sibling throws.
-                if (soapException.Detail.FirstChild != null && soapException.Detail.FirstChild.FirstChild != null)
+                // whose next sibling is the description; otherwise the plain Message is returned.
+                if (soapException.Detail != null && soapException.Detail.FirstChild != null && soapException.Detail.FirstChild.FirstChild != null
+                    && soapException.Detail.FirstChild.FirstChild.NextSibling != null)
                 {
                     String id = soapException.Detail.FirstChild.FirstChild.InnerText;
                     String description = soapException.Detail.FirstChild.FirstChild.NextSibling.InnerText;

@@ -180,7 +180,7 @@ namespace MidaVan.DispatchManagerV1 {
         [System.ServiceModel.XmlSerializerFormatAttribute()]
         getJobDetailsResponse1 getJobCustomFieldDetails(getJobCustomFieldDetailsRequest1 request);
         
-        [System.ServiceModel.OperationContractAttribute(Action="http://services.discretewireless.com/v2009_2/DispatchManagerV1:createJob", ReplyAction="*")]
+        [System.ServiceModel.OperationContractAttribute(Action="http://services.discretewireless.com/v2009_2/DispatchManagerV1:updateJob", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute()]
         updateJobResponse updateJob(updateJobRequest1 request);
     }

@@ -153,6 +153,8 @@ namespace MidaVan.Tests
                 new[] { details.Job.Id.ToString(), details.Job.Name, details.Job.MobileId.ToString(), details.Job.Sender, details.Job.Status });
             Assert.Equal(Time("2026-12-03"), details.Job.Date.ToUniversalTime());
             Assert.Equal("4", dispatch.getJobCustomFieldDetails(ref Header(), new GetJobCustomFieldDetailsRequest { JobId = job }).CustomFieldValues.Single().Value);
+            // Each operation goes with its own action: the update is not sent as a create.
+            Assert.Equal(dispatch.Endpoint.Contract.Operations.Count, dispatch.Endpoint.Contract.Operations.Select(o => o.Messages[0].Action).Distinct().Count());
         }
 
         [Fact]

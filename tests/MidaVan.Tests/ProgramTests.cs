@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Text.RegularExpressions;
+using System.Web.Services.Protocols;
 using Xunit;
 
 namespace MidaVan.Tests
@@ -57,6 +58,8 @@ namespace MidaVan.Tests
             Assert.Equal("InvalidToken, The AuthToken is missing or empty" + Environment.NewLine, Run("\"\" 2026-12-01 tracks.txt", out exitCode));
             Assert.Equal(1, exitCode);
             Assert.False(File.Exists(Path.Combine(folder, "tracks.txt")));
+            // A fault without a detail shows its own message.
+            Assert.Equal("Server busy", Utils.GetErrorMessage(new SoapException("Server busy", SoapException.ServerFaultCode)));
         }
 
         [Fact]
