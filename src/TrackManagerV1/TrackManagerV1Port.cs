@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 #pragma warning disable 1591
 
 namespace MidaVan.TrackManagerV1 {
-    using System.Xml.Serialization;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
