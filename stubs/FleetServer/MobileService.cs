@@ -155,7 +155,7 @@ namespace FleetServer
         SensorEvent[] SensorEvents(int mobileId, DateTime from, DateTime to)
         {
             from = State.Utc(from);
-            to = to == DateTime.MaxValue ? to : State.Utc(to);
+            to = State.Utc(to);
             List<SensorEvent> events = new List<SensorEvent>();
             List<Track> tracks = state.TracksOf(mobileId);
             for (int i = 1; i < tracks.Count; i++)

@@ -104,7 +104,7 @@ namespace FleetServer
         Track[] Tracks(IEnumerable<int> mobileIds, DateTime from, DateTime to)
         {
             from = State.Utc(from);
-            to = to == DateTime.MaxValue ? to : State.Utc(to);
+            to = State.Utc(to);
             return mobileIds.SelectMany(state.TracksOf).Where(t => t.Time >= from && t.Time <= to).OrderBy(t => t.Time).ToArray();
         }
 
